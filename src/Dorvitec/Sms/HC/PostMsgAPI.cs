@@ -37,6 +37,12 @@ namespace Dorvitec.Sms.HC
 
         public PostMsgAPI()
         {
+            string url = GetProfileString("DorvitecSms", "SmsUrl", 500);
+            if (!string.IsNullOrEmpty(url))
+            {
+                sms1.Url = url;
+            }
+            sms2.Url = GetProfileString("DorvitecSms", "SmsUrl2", 500);
         }
 
         [DllImport("kernel32", EntryPoint = "WritePrivateProfileString")]
