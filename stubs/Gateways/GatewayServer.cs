@@ -1,0 +1,185 @@
+// Stand-in for the two SMS gateways that PostMsgAPI calls, serving both SOAP endpoints on
+// 127.0.0.1: gateway 1 (rpc/encoded, urn:SmsServer_wsdl) at /smssoap and gateway 2
+// (document/literal, XML strings as results) at /smsapi2. Accounts come from accounts.txt and
+// their balances are kept in memory; every accepted message is printed.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Xml.Linq;
+
+namespace Gateways
+{
+    public class GatewayServer
+    {
+        private class Account
+        {
+            public string CorpID;
+            public string Password;
+            public int Units;
+        }
+
+        private const string Envelope = "http://schemas.xmlsoap.org/soap/envelope/";
+
+        private readonly HttpListener listener = new HttpListener();
+        private readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
+
+        public GatewayServer(string prefix, string accountsFile)
+        {
+            foreach (string line in File.ReadAllLines(accountsFile))
+            {
+                string[] fields = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                if (fields.Length == 5 && !line.StartsWith("#"))
+                {
+                    accounts[fields[0] + "/" + fields[2]] = new Account { CorpID = fields[1], Password = fields[3], Units = int.Parse(fields[4]) };
+                }
+            }
+            listener.Prefixes.Add(prefix);
+        }
+
+        public void Start()
+        {
+            listener.Start();
+            new Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    try
+                    {
+                        Serve(listener.GetContext());
+                    }
+                    catch (Exception) when (!listener.IsListening)
+                    {
+                    }
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        public void Stop()
+        {
+            listener.Close();
+        }
+
+        private void Serve(HttpListenerContext context)
+        {
+            XElement call = XDocument.Load(context.Request.InputStream).Root.Element(XName.Get("Body", Envelope)).Elements().First();
+            Dictionary<string, string> args = call.Elements().ToDictionary(e => e.Name.LocalName, e => e.Value);
+            string path = context.Request.Url.AbsolutePath.TrimEnd('/');
+            XNamespace soap = Envelope;
+            XElement body;
+            if (path == "/smssoap")
+            {
+                XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
+                XElement reply = Gateway1(call.Name.LocalName, args);
+                body = new XElement(soap + "Body",
+                    new XAttribute(soap + "encodingStyle", "http://schemas.xmlsoap.org/soap/encoding/"),
+                    new XAttribute(XNamespace.Xmlns + "xsi", xsi),
+                    new XAttribute(XNamespace.Xmlns + "xsd", "http://www.w3.org/2001/XMLSchema"),
+                    new XAttribute(XNamespace.Xmlns + "types", "urn:smsserver"),
+                    new XElement(XName.Get(call.Name.LocalName + "Response", "urn:SmsServer_wsdl"),
+                        new XElement("return", new XAttribute(xsi + "type", "types:" + call.Name.LocalName + "Response"), reply.Elements())));
+            }
+            else
+            {
+                XNamespace tempuri = "http://tempuri.org/";
+                body = new XElement(soap + "Body",
+                    new XElement(tempuri + (call.Name.LocalName + "Response"),
+                        new XElement(tempuri + (call.Name.LocalName + "Result"), Gateway2(call.Name.LocalName, args).ToString())));
+            }
+            byte[] bytes = Encoding.UTF8.GetBytes(new XDocument(new XElement(soap + "Envelope", body)).ToString());
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
+        }
+
+        private static string[] Numbers(string numbers)
+        {
+            return numbers.Split(new char[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        private void Accept(int gateway, Account account, string[] numbers, string message)
+        {
+            account.Units -= numbers.Length;
+            foreach (string number in numbers)
+            {
+                Console.WriteLine("gateway {0}: {1} <- {2}", gateway, number, message);
+            }
+        }
+
+        private XElement Gateway1(string operation, Dictionary<string, string> args)
+        {
+            Account account;
+            int state = 1;
+            if (!accounts.TryGetValue("1/" + args["Username"], out account))
+            {
+                state = -1;
+            }
+            else if (account.CorpID != args["Unitid"])
+            {
+                state = -2;
+            }
+            else if (account.Password != args["Password"])
+            {
+                state = -3;
+            }
+            else if (operation == "GetBalance")
+            {
+                return new XElement("r", new XElement("State", 1), new XElement("Balance", account.Units));
+            }
+            else
+            {
+                string[] numbers = Numbers(args["Destnum"]);
+                DateTime sendtime;
+                if (args["Message"] == "" || numbers.Length == 0)
+                {
+                    state = -5;
+                }
+                else if (args["Sendtime"] != "" && !DateTime.TryParse(args["Sendtime"], out sendtime))
+                {
+                    state = -11;
+                }
+                else if (account.Units < numbers.Length)
+                {
+                    state = -6;
+                }
+                else
+                {
+                    Accept(1, account, numbers, args["Message"]);
+                }
+            }
+            return new XElement("r", new XElement("State", state));
+        }
+
+        private XElement Gateway2(string operation, Dictionary<string, string> args)
+        {
+            Account account;
+            bool known = accounts.TryGetValue("2/" + args["username"], out account) && account.Password == args["password"];
+            if (operation == "GetXml_MessageTotal")
+            {
+                return new XElement("MessageTotal", known ? new XElement("NowAmount", account.Units) : null);
+            }
+            string[] numbers = Numbers(args["numbers"]);
+            int state = 1;
+            if (args["username"] == "" || args["password"] == "" || args["message"] == "" || numbers.Length == 0)
+            {
+                state = 0;
+            }
+            else if (!known)
+            {
+                state = 10;
+            }
+            else if (account.Units < numbers.Length)
+            {
+                state = 70;
+            }
+            else
+            {
+                Accept(2, account, numbers, args["message"]);
+            }
+            return new XElement("ReturnValue", new XElement("State", state));
+        }
+    }
+}
