@@ -66,14 +66,15 @@ namespace Gateways
         private void Serve(HttpListenerContext context)
         {
             XElement call = XDocument.Load(context.Request.InputStream).Root.Element(XName.Get("Body", Envelope)).Elements().First();
-            Dictionary<string, string> args = call.Elements().ToDictionary(e => e.Name.LocalName, e => e.Value);
+            // A parameter that the client leaves out, as it does a null one, reads as empty.
+            Func<string, string> arg = name => call.Elements().Where(e => e.Name.LocalName == name).Select(e => e.Value).FirstOrDefault() ?? "";
             string path = context.Request.Url.AbsolutePath.TrimEnd('/');
             XNamespace soap = Envelope;
             XElement body;
             if (path == "/smssoap")
             {
                 XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
-                XElement reply = Gateway1(call.Name.LocalName, args);
+                XElement reply = Gateway1(call.Name.LocalName, arg);
                 body = new XElement(soap + "Body",
                     new XAttribute(soap + "encodingStyle", "http://schemas.xmlsoap.org/soap/encoding/"),
                     new XAttribute(XNamespace.Xmlns + "xsi", xsi),
@@ -87,7 +88,7 @@ namespace Gateways
                 XNamespace tempuri = "http://tempuri.org/";
                 body = new XElement(soap + "Body",
                     new XElement(tempuri + (call.Name.LocalName + "Response"),
-                        new XElement(tempuri + (call.Name.LocalName + "Result"), Gateway2(call.Name.LocalName, args).ToString())));
+                        new XElement(tempuri + (call.Name.LocalName + "Result"), Gateway2(call.Name.LocalName, arg).ToString())));
             }
             byte[] bytes = Encoding.UTF8.GetBytes(new XDocument(new XElement(soap + "Envelope", body)).ToString());
             context.Response.ContentType = "text/xml; charset=utf-8";
@@ -109,19 +110,19 @@ namespace Gateways
             }
         }
 
-        private XElement Gateway1(string operation, Dictionary<string, string> args)
+        private XElement Gateway1(string operation, Func<string, string> arg)
         {
             Account account;
             int state = 1;
-            if (!accounts.TryGetValue("1/" + args["Username"], out account))
+            if (!accounts.TryGetValue("1/" + arg("Username"), out account))
             {
                 state = -1;
             }
-            else if (account.CorpID != args["Unitid"])
+            else if (account.CorpID != arg("Unitid"))
             {
                 state = -2;
             }
-            else if (account.Password != args["Password"])
+            else if (account.Password != arg("Password"))
             {
                 state = -3;
             }
@@ -131,13 +132,13 @@ namespace Gateways
             }
             else
             {
-                string[] numbers = Numbers(args["Destnum"]);
+                string[] numbers = Numbers(arg("Destnum"));
                 DateTime sendtime;
-                if (args["Message"] == "" || numbers.Length == 0)
+                if (arg("Message") == "" || numbers.Length == 0)
                 {
                     state = -5;
                 }
-                else if (args["Sendtime"] != "" && !DateTime.TryParse(args["Sendtime"], out sendtime))
+                else if (arg("Sendtime") != "" && !DateTime.TryParse(arg("Sendtime"), out sendtime))
                 {
                     state = -11;
                 }
@@ -147,23 +148,23 @@ namespace Gateways
                 }
                 else
                 {
-                    Accept(1, account, numbers, args["Message"]);
+                    Accept(1, account, numbers, arg("Message"));
                 }
             }
             return new XElement("r", new XElement("State", state));
         }
 
-        private XElement Gateway2(string operation, Dictionary<string, string> args)
+        private XElement Gateway2(string operation, Func<string, string> arg)
         {
             Account account;
-            bool known = accounts.TryGetValue("2/" + args["username"], out account) && account.Password == args["password"];
+            bool known = accounts.TryGetValue("2/" + arg("username"), out account) && account.Password == arg("password");
             if (operation == "GetXml_MessageTotal")
             {
                 return new XElement("MessageTotal", known ? new XElement("NowAmount", account.Units) : null);
             }
-            string[] numbers = Numbers(args["numbers"]);
+            string[] numbers = Numbers(arg("numbers"));
             int state = 1;
-            if (args["username"] == "" || args["password"] == "" || args["message"] == "" || numbers.Length == 0)
+            if (arg("username") == "" || arg("password") == "" || arg("message") == "" || numbers.Length == 0)
             {
                 state = 0;
             }
@@ -177,7 +178,7 @@ namespace Gateways
             }
             else
             {
-                Accept(2, account, numbers, args["message"]);
+                Accept(2, account, numbers, arg("message"));
             }
             return new XElement("ReturnValue", new XElement("State", state));
         }

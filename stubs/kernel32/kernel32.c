@@ -98,17 +98,17 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
         memcpy(text + len, buf, n + 1);
         strcpy(copy, buf);
         line = trim(copy);
-        if (done)
-            ;
-        else if ((name = section_of(line)) != NULL) {
-            if ((in_section = strcasecmp(name, section) == 0))
+        if (!done) {
+            if ((name = section_of(line)) != NULL) {
+                if ((in_section = strcasecmp(name, section) == 0))
+                    at = len + n;
+            } else if (in_section && value_of(line, key) != NULL) {
+                at = len;
+                skip = n;
+                done = 1;
+            } else if (in_section && *line != '\0')
                 at = len + n;
-        } else if (in_section && value_of(line, key) != NULL) {
-            at = len;
-            skip = n;
-            done = 1;
-        } else if (in_section && *line != '\0')
-            at = len + n;
+        }
         len += n;
     }
     if (f != NULL)
