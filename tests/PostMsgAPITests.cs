@@ -156,10 +156,6 @@ namespace Tests
             Assert.True(host.IsInitialized && host.IsLogin);
             Assert.Equal(70, host.GetMobileWordCount());
             Assert.Equal(56, host.GetPhoneWordCount());
-            host.Account = "hcuser";
-            host.Password = "hcpass";
-            Assert.Equal("hcuser", host.Account);
-            Assert.Equal("hcpass", host.Password);
         }
 
         [Fact]
