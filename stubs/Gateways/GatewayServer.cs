@@ -22,7 +22,7 @@ namespace Gateways
             public int Units;
         }
 
-        private const string Envelope = "http://schemas.xmlsoap.org/soap/envelope/";
+        private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
@@ -65,32 +65,31 @@ namespace Gateways
 
         private void Serve(HttpListenerContext context)
         {
-            XElement call = XDocument.Load(context.Request.InputStream).Root.Element(XName.Get("Body", Envelope)).Elements().First();
+            XElement call = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
+            string operation = call.Name.LocalName;
             // A parameter that the client leaves out, as it does a null one, reads as empty.
             Func<string, string> arg = name => call.Elements().Where(e => e.Name.LocalName == name).Select(e => e.Value).FirstOrDefault() ?? "";
             string path = context.Request.Url.AbsolutePath.TrimEnd('/');
-            XNamespace soap = Envelope;
             XElement body;
             if (path == "/smssoap")
             {
                 XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
-                XElement reply = Gateway1(call.Name.LocalName, arg);
-                body = new XElement(soap + "Body",
-                    new XAttribute(soap + "encodingStyle", "http://schemas.xmlsoap.org/soap/encoding/"),
+                XElement reply = Gateway1(operation, arg);
+                body = new XElement(Soap + "Body",
+                    new XAttribute(Soap + "encodingStyle", "http://schemas.xmlsoap.org/soap/encoding/"),
                     new XAttribute(XNamespace.Xmlns + "xsi", xsi),
-                    new XAttribute(XNamespace.Xmlns + "xsd", "http://www.w3.org/2001/XMLSchema"),
                     new XAttribute(XNamespace.Xmlns + "types", "urn:smsserver"),
-                    new XElement(XName.Get(call.Name.LocalName + "Response", "urn:SmsServer_wsdl"),
-                        new XElement("return", new XAttribute(xsi + "type", "types:" + call.Name.LocalName + "Response"), reply.Elements())));
+                    new XElement(XName.Get(operation + "Response", "urn:SmsServer_wsdl"),
+                        new XElement("return", new XAttribute(xsi + "type", "types:" + operation + "Response"), reply.Elements())));
             }
             else
             {
                 XNamespace tempuri = "http://tempuri.org/";
-                body = new XElement(soap + "Body",
-                    new XElement(tempuri + (call.Name.LocalName + "Response"),
-                        new XElement(tempuri + (call.Name.LocalName + "Result"), Gateway2(call.Name.LocalName, arg).ToString())));
+                body = new XElement(Soap + "Body",
+                    new XElement(tempuri + (operation + "Response"),
+                        new XElement(tempuri + (operation + "Result"), Gateway2(operation, arg).ToString())));
             }
-            byte[] bytes = Encoding.UTF8.GetBytes(new XDocument(new XElement(soap + "Envelope", body)).ToString());
+            byte[] bytes = Encoding.UTF8.GetBytes(new XDocument(new XElement(Soap + "Envelope", body)).ToString());
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();
